@@ -1,0 +1,33 @@
+/// <remarks/>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:be:fgov:ehealth:samws:v2:actual:common")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
+public partial class AddDmppNihdiType : AddDmppType {
+    
+    private bool reimbursableField;
+    
+    private string ctiExtendedField;
+    
+    /// <remarks/>
+    public bool Reimbursable {
+        get {
+            return this.reimbursableField;
+        }
+        set {
+            this.reimbursableField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string ctiExtended {
+        get {
+            return this.ctiExtendedField;
+        }
+        set {
+            this.ctiExtendedField = value;
+        }
+    }
+}

@@ -1,0 +1,23 @@
+/// <remarks/>
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(AddDmppNihdiType))]
+[System.Xml.Serialization.XmlIncludeAttribute(typeof(AddDmppToAmppType))]
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:be:fgov:ehealth:samws:v2:actual:common")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
+public partial class AddDmppType : DmppType {
+    
+    private addActionType actionField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public addActionType action {
+        get {
+            return this.actionField;
+        }
+        set {
+            this.actionField = value;
+        }
+    }
+}

@@ -1,0 +1,21 @@
+/// <remarks/>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace = "urn:be:fgov:ehealth:samws:v2:consultation")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
+public partial class DeliveryModusType : DeliveryModusKeyType {
+    
+    private ConsultTextTypeText[] descriptionField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlArrayItemAttribute("Text", IsNullable=false)]
+    public ConsultTextTypeText[] Description {
+        get {
+            return this.descriptionField;
+        }
+        set {
+            this.descriptionField = value;
+        }
+    }
+}

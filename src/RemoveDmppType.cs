@@ -1,0 +1,34 @@
+/// <remarks/>
+[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:be:fgov:ehealth:samws:v2:actual:common")]
+[System.SerializableAttribute()]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.18020")]
+public partial class RemoveDmppType : DmppKeyType {
+    
+    private removeActionType actionField;
+    
+    private string ctiExtendedField;
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public removeActionType action {
+        get {
+            return this.actionField;
+        }
+        set {
+            this.actionField = value;
+        }
+    }
+    
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string ctiExtended {
+        get {
+            return this.ctiExtendedField;
+        }
+        set {
+            this.ctiExtendedField = value;
+        }
+    }
+}

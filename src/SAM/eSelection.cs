@@ -1,0 +1,7 @@
+namespace SAM
+{
+    public enum eSelection
+    {
+        LINEAR, STANDAR, MANUAL_ENTRY
+    }
+}
