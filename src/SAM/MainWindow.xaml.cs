@@ -13,6 +13,7 @@ using Betavib.CustomControls;
 using SAM.Helpers;
 using SAM.Models;
 using SAM.Services;
+using DB = SAM.Services.DB;
 using SAM.ViewModels;
 
 namespace SAM

@@ -1,4 +1,4 @@
-using Galvivan.MVVM;
+using Betavib.MVVM;
 using SAM.Models;
 using SAM.Views;
 using System;

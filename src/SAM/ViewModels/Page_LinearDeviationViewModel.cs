@@ -1,4 +1,4 @@
-using Galvivan.MVVM;
+using Betavib.MVVM;
 using SAM.Models;
 using System;
 using System.Windows.Input;
