@@ -54,6 +54,7 @@ namespace SAM
             // without pushing their state back down to the children.
             _VM.Data.TimeIndicators.CheckChanged += new TimeIndicators.CheckChangedEvent(() => UpdateMasterIndicatorCheckBasedOnChildren());
             _VM.Data.BandIndicators.CheckChanged += new BandIndicators.CheckChangedEvent(() => UpdateMasterIndicatorCheckBasedOnChildren());
+            _VM.Data.ProximityProbeIndicators.CheckChanged += new ProximityProbeIndicators.CheckChangedEvent(() => UpdateMasterIndicatorCheckBasedOnChildren());
             _VM.CtrlE += _VM_CtrlE;
 
             GlobalVariables.Settings.RefreshTreeView += Settings_RefreshTreeView;
@@ -78,9 +79,8 @@ namespace SAM
         }
 
         /// <summary>
-        /// The master indicator checkbox is only ever set to true here, never cleared. The time and
-        /// band group checkboxes are set to true or false to match whether all of their children
-        /// are checked.
+        /// The master indicator checkbox and the time and band group checkboxes are set to true or
+        /// false to match whether all of their children are checked.
         /// </summary>
         private void UpdateMasterIndicatorCheckBasedOnChildren()
         {
@@ -88,6 +88,8 @@ namespace SAM
                 && _VM.Data.BandIndicators.Band1 && _VM.Data.BandIndicators.Band2 && _VM.Data.BandIndicators.Band3 && _VM.Data.BandIndicators.Band4 && _VM.Data.BandIndicators.Band5 && _VM.Data.BandIndicators.Band6
                 && _VM.Data.ProximityProbeIndicators.Peak)
                 _VM.SetIndicatorsCheckedStateWithoutPropagatingToChildrenCheckboxes(true);
+            else
+                _VM.SetIndicatorsCheckedStateWithoutPropagatingToChildrenCheckboxes(false);
 
             if (_VM.Data.TimeIndicators.CrestFactor && _VM.Data.TimeIndicators.Kurtosis && _VM.Data.TimeIndicators.Peak && _VM.Data.TimeIndicators.RMS && _VM.Data.TimeIndicators.Velocity)
                 _VM.SetTimeIndicatorsCheckedStateWithoutPropagatingToChildrenCheckboxes(true);
@@ -128,9 +130,9 @@ namespace SAM
 
             }
 
-            // The walk starts from the first root item only, so sites after the first are not
-            // touched.
-            CollapseToLevel((TreeViewItem)TreeView1.Items[0], 0, LevelsExpanded);
+            // Every site's tree takes the chosen level.
+            foreach (TreeViewItem site in TreeView1.Items)
+                CollapseToLevel(site, 0, LevelsExpanded);
         }
 
         /// <summary>
@@ -315,7 +317,7 @@ namespace SAM
                 scmdComponentAdapter.Fill(ComponentTable);
 
                 string ComponentID = "";
-                TreeViewItem ComponentNode = null;
+                TreeViewItemExtended ComponentNode = null;
                 // Direction values 0 to 2 are the three axial names. Values 3 and 4 use the probe
                 // names.
                 var DirectionNames = new string[] { "RH", "RV", "AX", "Probe X", "Probe Y" };
@@ -330,6 +332,7 @@ namespace SAM
                         // This runs one extra query each time the component changes.
                         var ComponentName = scmdComponentName.ExecuteScalar().ToString();
                         ComponentNode = new TreeViewItemExtended(ComponentName, Guid.Parse(drPoint["ComponentID"].ToString()), DB.eLevels.COMPONENT, ParentNode.Path);
+                        ComponentNode.checkBox.IsChecked = ParentNode.IsChecked;
                         ParentNode.Items.Add(ComponentNode);
 
                     }
@@ -338,6 +341,7 @@ namespace SAM
 
                     if (GlobalVariables.Settings.TreeViewOpenOneLevelAtTheTime)
                         PointNode.IsExpanded = false;
+                    PointNode.checkBox.IsChecked = ParentNode.IsChecked;
                     ComponentNode.Items.Add(PointNode);
 
                     //load point direction.
@@ -363,6 +367,7 @@ namespace SAM
 
                         }
                         var tiDirection = new TreeViewItemExtended(DirectionNames[DirectionIndex], PointNode.Id, DB.eLevels.DIRECTION, ParentNode.Path, DirectionIndex);
+                        tiDirection.checkBox.IsChecked = ParentNode.IsChecked;
                         PointNode.Items.Add(tiDirection);
 
                     }
@@ -374,6 +379,7 @@ namespace SAM
                         {
                             var tiDirection = new TreeViewItemExtended(DirectionNames[i], PointNode.Id, DB.eLevels.DIRECTION, ParentNode.Path, i);
                             tiDirection.checkBox.Foreground = new SolidColorBrush(Colors.Red);
+                            tiDirection.checkBox.IsChecked = ParentNode.IsChecked;
                             PointNode.Items.Add(tiDirection);
                         }
                     }
@@ -387,12 +393,11 @@ namespace SAM
 
         }
 
-        private void FindNodeInHierarchy(ItemCollection nodes, string strSearchValue)
+        private bool FindNodeInHierarchy(ItemCollection nodes, string strSearchValue)
         {
             // Matching is a case-insensitive prefix match on the node text. The first hit in
             // depth-first order is selected and scrolled into view.
-            if (string.IsNullOrWhiteSpace(strSearchValue)) return;
-            bool found = false;
+            if (string.IsNullOrWhiteSpace(strSearchValue)) return false;
             for (int i = 0; i < nodes.Count; i++)
             {
                 TreeViewItemExtended nodo = (TreeViewItemExtended)nodes[i];
@@ -400,20 +405,18 @@ namespace SAM
                 {
                     nodo.IsSelected = true;
                     nodo.BringIntoView();
-                    found = true;
-                    return;
+                    return true;
                 }
-                else found = false;
 
 
                 //If it doesn't found the node passed as parameter, it will look inside the children of the node 
-                FindNodeInHierarchy(((TreeViewItemExtended)nodo).Items, strSearchValue);
                 //If it found the text to search this break out of the loop...
-                if (found)
+                if (FindNodeInHierarchy(((TreeViewItemExtended)nodo).Items, strSearchValue))
                 {
-                    return;
+                    return true;
                 }
             }
+            return false;
         }
 
         private void txtFilterByKeyWord_TextChanged(object sender, TextChangedEventArgs e)
@@ -577,12 +580,12 @@ namespace SAM
             Mouse.OverrideCursor = Cursors.Wait;
             start = DateTime.Now;
             // N FIRST reads the oldest records in ascending order. N LAST switches to descending
-            // so the newest records come first. A missing N gives 0.
-            if (SelectedInterfase.ApplyTo.ToUpper() == "N FIRST") RecordsToRetrieve_NFIRST_NLAST = SelectedInterfase.NFirstValue.GetValueOrDefault();
+            // so the newest records come first. A missing N keeps the default of 3.
+            if (SelectedInterfase.ApplyTo.ToUpper() == "N FIRST") RecordsToRetrieve_NFIRST_NLAST = SelectedInterfase.NFirstValue ?? RecordsToRetrieve_NFIRST_NLAST;
             else if (SelectedInterfase.ApplyTo.ToUpper() == "N LAST")
             {
                 MeasurementDateSorting_NFIRST_NLAST = "DESC";
-                RecordsToRetrieve_NFIRST_NLAST = SelectedInterfase.NLastValue.GetValueOrDefault();
+                RecordsToRetrieve_NFIRST_NLAST = SelectedInterfase.NLastValue ?? RecordsToRetrieve_NFIRST_NLAST;
 
             }
             else
@@ -629,11 +632,10 @@ namespace SAM
 
             decimal percentHighestBound = SelectedInterfase.HighestSensitivity / 100;
 
-            // A missing Warning, Alarm or Danger value becomes 0, replacing the defaults of 2, 4
-            // and 6.
-            PreAlarmX = SelectedInterfase.Warning.GetValueOrDefault();
-            AlarmY = SelectedInterfase.Alarm.GetValueOrDefault();
-            DangerZ = SelectedInterfase.Danger.GetValueOrDefault();
+            // A missing Warning, Alarm or Danger value keeps its default of 2, 4 or 6.
+            PreAlarmX = SelectedInterfase.Warning ?? PreAlarmX;
+            AlarmY = SelectedInterfase.Alarm ?? AlarmY;
+            DangerZ = SelectedInterfase.Danger ?? DangerZ;
 
 
 

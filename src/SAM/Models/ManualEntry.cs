@@ -75,11 +75,9 @@ namespace SAM.Models
                     return;
                 }
 
-                // This rejection reuses the Warning wording even though it concerns Alarm against
-                // Danger.
                 if (!_isDeserializing && value >= Danger)
                 {
-                    MessageBox.Show("Warning value has to be lesser than Danger value", "", MessageBoxButton.OK, MessageBoxImage.Warning);
+                    MessageBox.Show("Alarm value has to be lesser than Danger value", "", MessageBoxButton.OK, MessageBoxImage.Warning);
                     return;
                 }
 

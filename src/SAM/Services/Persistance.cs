@@ -142,14 +142,15 @@ namespace SAM.Services
                 {
                     string text = System.IO.File.ReadAllText(FilePath);
                     // Setting TreeViewOpenOneLevelAtTheTime during deserialization calls
-                    // SaveSettings, and this flag turns that call into a no-op. If the parse
-                    // throws, the flag stays true and later saves are skipped.
+                    // SaveSettings, and this flag turns that call into a no-op. It is cleared again
+                    // when the parse throws, so that later changes are saved.
                     Flag_AvoidSaving = true;
                     GlobalVariables.Settings = JsonConvert.DeserializeObject<Settings>(text);
                     Flag_AvoidSaving = false;
                 }
                 catch (Exception ex)
                 {
+                    Flag_AvoidSaving = false;
                     MessageBox.Show("Error loading Settings.json file." + Environment.NewLine + Environment.NewLine + "Details: " + ex.Message, "",
                         MessageBoxButton.OK, MessageBoxImage.Error);
                 }
