@@ -74,8 +74,12 @@ namespace SAM.Services
                 await con.OpenAsync();
                 foreach (DataRow row in dt.Rows)
                 {
-                    var levels = IndicatorsOfDirection((int)row["Dir"]).ToDictionary(i => i.Column,
-                        i => new[] { i.ManualEntry.Reference, i.ManualEntry.Warning, i.ManualEntry.Alarm, i.ManualEntry.Danger });
+                    var levels = IndicatorsOfDirection((int)row["Dir"]).ToDictionary(column => column, column =>
+                    {
+                        // The manual entry's rows are named after the indicator columns.
+                        var entry = (ManualEntryRow)typeof(ManualEntry).GetProperty(column).GetValue(GlobalVariables.Data.ManualEntry);
+                        return new[] { entry.Reference, entry.Warning, entry.Alarm, entry.Danger };
+                    });
                     if (levels.Count == 0) continue;
                     await SaveLevelsAsync(con, row, levels);
                     SavedRows++;
@@ -99,9 +103,9 @@ namespace SAM.Services
                 foreach (DataRow row in dt.Rows)
                 {
                     var levels = new Dictionary<string, decimal?[]>();
-                    foreach (var indicator in IndicatorsOfDirection((int)row["Dir"]))
+                    foreach (string column in IndicatorsOfDirection((int)row["Dir"]))
                     {
-                        var cmd = new SqlCommand("SELECT TOP (@Records) " + indicator.Column + " FROM MeasureTable WHERE MachineName = @MachineName AND PointName = @PointName AND Dir = @Dir AND " + indicator.Column + " IS NOT NULL" +
+                        var cmd = new SqlCommand("SELECT TOP (@Records) " + column + " FROM MeasureTable WHERE MachineName = @MachineName AND PointName = @PointName AND Dir = @Dir AND " + column + " IS NOT NULL" +
                             " AND (@DateStart IS NULL OR MeasureDate >= @DateStart) AND (@DateEnd IS NULL OR MeasureDate < @DateEnd) ORDER BY MeasureDate " + (sorting == "DESC" ? "DESC" : "ASC"), con);
                         cmd.Parameters.Add("@Records", SqlDbType.Int).Value = RecordsToRetrieve;
                         cmd.Parameters.Add("@MachineName", SqlDbType.VarChar).Value = row["MachineName"];
@@ -114,7 +118,7 @@ namespace SAM.Services
                         using (var reader = await cmd.ExecuteReaderAsync())
                             values.Load(reader);
                         var indicatorLevels = CalculateLevels(values, aggregation, PreAlarmX, AlarmY, DangerZ, percentLowestBound, percentHighestBound);
-                        if (indicatorLevels != null) levels.Add(indicator.Column, indicatorLevels);
+                        if (indicatorLevels != null) levels.Add(column, indicatorLevels);
                     }
                     if (levels.Count == 0) continue;
                     await SaveLevelsAsync(con, row, levels);
@@ -155,30 +159,29 @@ namespace SAM.Services
         }
 
         /// <summary>
-        /// The checked indicators of a direction, with their manual entry rows. Directions 0 to 2
-        /// take the time indicators and bands; the probe directions 3 and 4 take Peak alone.
+        /// The columns of the checked indicators of a direction. Directions 0 to 2 take the time
+        /// indicators and bands; the probe directions 3 and 4 take Peak alone.
         /// </summary>
-        private static List<(string Column, ManualEntryRow ManualEntry)> IndicatorsOfDirection(int direction)
+        private static List<string> IndicatorsOfDirection(int direction)
         {
             DataModel data = GlobalVariables.Data;
-            ManualEntry entry = data.ManualEntry;
             var indicators = direction >= 3
-                ? new[] { (data.ProximityProbeIndicators.Peak, "Peak", entry.Peak) }
+                ? new[] { (data.ProximityProbeIndicators.Peak, "Peak") }
                 : new[]
                 {
-                    (data.TimeIndicators.Velocity, "OverallVelocity", entry.OverallVelocity),
-                    (data.TimeIndicators.Peak, "Peak", entry.Peak),
-                    (data.TimeIndicators.RMS, "RMS", entry.RMS),
-                    (data.TimeIndicators.Kurtosis, "Kurtosis", entry.Kurtosis),
-                    (data.TimeIndicators.CrestFactor, "CrestFactor", entry.CrestFactor),
-                    (data.BandIndicators.Band1, "Band1", entry.Band1),
-                    (data.BandIndicators.Band2, "Band2", entry.Band2),
-                    (data.BandIndicators.Band3, "Band3", entry.Band3),
-                    (data.BandIndicators.Band4, "Band4", entry.Band4),
-                    (data.BandIndicators.Band5, "Band5", entry.Band5),
-                    (data.BandIndicators.Band6, "Band6", entry.Band6)
+                    (data.TimeIndicators.Velocity, "OverallVelocity"),
+                    (data.TimeIndicators.Peak, "Peak"),
+                    (data.TimeIndicators.RMS, "RMS"),
+                    (data.TimeIndicators.Kurtosis, "Kurtosis"),
+                    (data.TimeIndicators.CrestFactor, "CrestFactor"),
+                    (data.BandIndicators.Band1, "Band1"),
+                    (data.BandIndicators.Band2, "Band2"),
+                    (data.BandIndicators.Band3, "Band3"),
+                    (data.BandIndicators.Band4, "Band4"),
+                    (data.BandIndicators.Band5, "Band5"),
+                    (data.BandIndicators.Band6, "Band6")
                 };
-            return indicators.Where(i => i.Item1).Select(i => (i.Item2, i.Item3)).ToList();
+            return indicators.Where(i => i.Item1).Select(i => i.Item2).ToList();
         }
 
         /// <summary>
