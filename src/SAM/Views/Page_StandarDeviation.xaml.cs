@@ -39,13 +39,12 @@ namespace SAM.Views {
                 this._VM.OnePercentHeightInPixels = percentage;
             };
 
-            // Starting slices match the sliders' initial value of 70. Both charts share this list
-            // until a slider moves.
-            List<PieChartSliceData> data = new List<PieChartSliceData>();
-            data.Add(new PieChartSliceData() { Percentage = 70.0, Description = "70%" });
-            data.Add(new PieChartSliceData() { Percentage = 30.0, Description = "30%" });
-            ChartHighestSensitivity.DataContext = data;
-            ChartLowestSensitivity.DataContext = data;
+            // The text boxes and the starting slices show the sliders' values, which are bound to
+            // the model's sensitivities.
+            this.txtHighestSensitivity.Text = this.SliderHighestSensitivity.Value + " %";
+            this.txtLowestSensitivity.Text = this.SliderLowestSensitivity.Value + " %";
+            this.SliderHighestSensitivity_ValueChanged(null, null);
+            this.SliderLowestSensitivity_ValueChanged(null, null);
 
             // The palette is applied to slices in order, so the first slice (the slider value) is
             // blue and the second (the remainder) is dark.
