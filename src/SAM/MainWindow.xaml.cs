@@ -162,8 +162,8 @@ namespace SAM
 
             //Fill the alarm hierarchy tree view.
             fillTree();
-            // This cast assumes the database returned at least one site.
-            var RootNode = (TreeViewItem)TreeView1.Items[0];
+            // Null when the database returned no sites.
+            var RootNode = TreeView1.Items.Cast<TreeViewItem>().FirstOrDefault();
 
             EnsureRootNodeIsVisible();
 
@@ -255,7 +255,7 @@ namespace SAM
                                 {
                                     if (drDept[2].ToString() == drMachine[3].ToString())
                                     {
-                                        var tiMachine = new TreeViewItemExtended(drMachine[0].ToString(), Guid.Parse(drMachine["MachineID"].ToString()), DB.eLevels.MACHINE, tiPlant.Path);
+                                        var tiMachine = new TreeViewItemExtended(drMachine[0].ToString(), Guid.Parse(drMachine["MachineID"].ToString()), DB.eLevels.MACHINE, tiDept.Path);
                                         // A machine's children are fetched only when it is
                                         // expanded, which keeps the initial load to four queries.
                                         tiMachine.MachineExpanded += (TreeViewItemExtended node) =>
@@ -337,7 +337,7 @@ namespace SAM
 
                     }
                     ComponentID = drPoint[0].ToString();
-                    var PointNode = new TreeViewItemExtended(drPoint[1].ToString(), Guid.Parse(drPoint["PointID"].ToString()), DB.eLevels.POINT, ParentNode.Path);
+                    var PointNode = new TreeViewItemExtended(drPoint[1].ToString(), Guid.Parse(drPoint["PointID"].ToString()), DB.eLevels.POINT, ComponentNode.Path);
 
                     if (GlobalVariables.Settings.TreeViewOpenOneLevelAtTheTime)
                         PointNode.IsExpanded = false;
@@ -366,7 +366,7 @@ namespace SAM
                             DirectionsFound[DirectionIndex] = true;
 
                         }
-                        var tiDirection = new TreeViewItemExtended(DirectionNames[DirectionIndex], PointNode.Id, DB.eLevels.DIRECTION, ParentNode.Path, DirectionIndex);
+                        var tiDirection = new TreeViewItemExtended(DirectionNames[DirectionIndex], PointNode.Id, DB.eLevels.DIRECTION, PointNode.Path, DirectionIndex);
                         tiDirection.checkBox.IsChecked = ParentNode.IsChecked;
                         PointNode.Items.Add(tiDirection);
 
@@ -377,7 +377,7 @@ namespace SAM
                     {
                         if (!DirectionsFound[i])
                         {
-                            var tiDirection = new TreeViewItemExtended(DirectionNames[i], PointNode.Id, DB.eLevels.DIRECTION, ParentNode.Path, i);
+                            var tiDirection = new TreeViewItemExtended(DirectionNames[i], PointNode.Id, DB.eLevels.DIRECTION, PointNode.Path, i);
                             tiDirection.checkBox.Foreground = new SolidColorBrush(Colors.Red);
                             tiDirection.checkBox.IsChecked = ParentNode.IsChecked;
                             PointNode.Items.Add(tiDirection);

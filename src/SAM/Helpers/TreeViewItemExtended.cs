@@ -39,8 +39,8 @@ namespace SAM.Helpers
             this.Id = Id;
             this.Level = level;
             this.ParentPath = parentPath;
-            // Path is the parent path plus a separator; the node's own content is not appended.
-            this.Path = parentPath + " / ";
+            // Path is the parent path, a separator and the node's own content.
+            this.Path = parentPath + " / " + content;
             this.Content = content;
             this.Direction = direction;
 

@@ -31,14 +31,13 @@ namespace SAM.Views {
         private void SettingsView_Loaded (object sender, RoutedEventArgs e) {
             // Adjust Window Size based on the parent window
             if (this.Owner != null) {
-                // Square window at half the owner's height. Top and Left are taken from the
-                // owner's size only: an 800 x 1200 owner gives a 400 x 400 window at Top 200, Left
-                // 400.
+                // Square window at half the owner's height, centred over the owner: an 800 x 1200
+                // owner gives a 400 x 400 window 200 below its Top and 400 right of its Left.
                 this.Height = this.Owner.Height * 0.5;
                 this.Width = this.Height;
 
-                this.Top = (this.Owner.Height - this.Height) / 2;
-                this.Left = (this.Owner.Width - this.Width) / 2;
+                this.Top = this.Owner.Top + (this.Owner.Height - this.Height) / 2;
+                this.Left = this.Owner.Left + (this.Owner.Width - this.Width) / 2;
             }
         }
 
