@@ -162,8 +162,6 @@ namespace SAM
 
             //Fill the alarm hierarchy tree view.
             fillTree();
-            // Null when the database returned no sites.
-            var RootNode = TreeView1.Items.Cast<TreeViewItem>().FirstOrDefault();
 
             EnsureRootNodeIsVisible();
 
@@ -411,7 +409,7 @@ namespace SAM
 
                 //If it doesn't found the node passed as parameter, it will look inside the children of the node 
                 //If it found the text to search this break out of the loop...
-                if (FindNodeInHierarchy(((TreeViewItemExtended)nodo).Items, strSearchValue))
+                if (FindNodeInHierarchy(nodo.Items, strSearchValue))
                 {
                     return true;
                 }
@@ -490,8 +488,7 @@ namespace SAM
                 }
             }
 
-            var MyDT = new DBAlarms().RetreiveAllPointsFromSelectedMachinesAndPoints(markedMachines, markedDirections, CreateAllDirections);
-            return MyDT;
+            return new DBAlarms().RetreiveAllPointsFromSelectedMachinesAndPoints(markedMachines, markedDirections, CreateAllDirections);
         }
 
         private async void Button_Click(object sender, RoutedEventArgs e)
@@ -550,7 +547,7 @@ namespace SAM
                 // The border blinks every 200 ms while the modal message box is open, then stops
                 // and is reset to transparent once it is dismissed.
                 TimerIndicatorsBlinking = new DispatcherTimer();
-                TimerIndicatorsBlinking.Tick += TimerIndicatorsBlinking_Tick; ;
+                TimerIndicatorsBlinking.Tick += TimerIndicatorsBlinking_Tick;
                 TimerIndicatorsBlinking.Interval = new TimeSpan(0, 0, 0, 0, 200);
                 TimerIndicatorsBlinking.Start();
 

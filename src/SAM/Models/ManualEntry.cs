@@ -138,9 +138,7 @@ namespace SAM.Models
         /// </summary>
         public ManualEntry Clone_ShallowCopy()
         {
-            ManualEntry copy = new ManualEntry();
-            copy = (ManualEntry)this.MemberwiseClone();
-            return copy;
+            return (ManualEntry)this.MemberwiseClone();
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace SAM.Views {
 
             // The page is resized so we need to keep track on the height
             this.SizeChanged += (object sender, SizeChangedEventArgs e) => {
-                if ((object) this._VM == null) {
+                if (this._VM == null) {
                     this._VM = (Page_StandarDeviationViewModel) this.DataContext;
                 }
                 // One percent is taken of 125% of the height (100/80), so a 400 px page gives 5

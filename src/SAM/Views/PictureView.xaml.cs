@@ -16,7 +16,7 @@ namespace SAM.Views {
 
             // The window is resized so we need to keep track on the height
             this.SizeChanged += (object sender, SizeChangedEventArgs e) => {
-                if ((object) this._VM == null) {
+                if (this._VM == null) {
                     this._VM = (PictureViewModel) this.DataContext;
                 }
                 // Same scaling as the standard deviation page: one percent of 125% of the height,

@@ -15,7 +15,7 @@ namespace SAM.Views {
 
             // The window is resized so we need to keep track on the height
             this.SizeChanged += (object sender, SizeChangedEventArgs e) => {
-                if ((object) this._VM == null) {
+                if (this._VM == null) {
                     this._VM = (SettingsViewModel) this.DataContext;
                 }
                 this._VM.OnePercentHeightInPixels = e.NewSize.Height * 0.01;
